@@ -13,6 +13,7 @@ namespace VelbeRa.QuanTri
 
         protected void Page_Load(object sender, EventArgs e)
         {
+            lbDTDĐ = (System.Web.UI.WebControls.TextBox)FindControl("lbDTDĐ");
             if (!IsPostBack)
             {
                 var q = _entities.GetAllUser();

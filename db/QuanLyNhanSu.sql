@@ -764,14 +764,13 @@ BEGIN
   ORDER BY vong.STT, vong.IDDotTuyenDung, uv.IDUngVien_TuyenDung;
 END //
 
--- Contracts: LoaiHD, NguoiLaoDong (employee), NguoiDaiDien (representative, IDNguoiDaiDien), ToChuc (unit),
--- ChucDanh (IDChucDanhNghiepVu), ChucDanhCongViec, Bac and MaNgach (IDBacNgach) are names from the joined rows.
-CREATE PROCEDURE `GetAllHopDong`()
-BEGIN
-  SELECT hd.IDHopDongLD, hd.SoHD, hd.NgayKyHD, lhd.LoaiHopDong AS LoaiHD, hd.TuNgay, hd.DenNgay,
-    dd.TenNV AS NguoiDaiDien, cc.TenDonVi AS ToChuc, hd.DiaDiemLamViec, hd.TrinhDoChuyenMon,
-    cd.TenChucDanh AS ChucDanh, hd.PhuCapCV, hd.MucHuong, hd.MucLuongToiThieu, bn.Bac, ng.MaNgach, hd.TepDinhKem,
-    nv.TenNV AS NguoiLaoDong, hd.GhiChu, cdcv.TenChucDanh AS ChucDanhCongViec
+-- A contract with the names of its type, employee, representative, unit, titles and pay step,
+-- shared by the contract procedures below.
+CREATE VIEW `HopDongLD_ChiTiet` AS
+  SELECT hd.*, lhd.LoaiHopDong AS LoaiHD, nv.TenNV AS NguoiLaoDong, nv.AnhCaNhan, dd.TenNV AS NguoiDaiDien,
+    cc.TenDonVi AS ToChuc, cc.DiaChi AS DiaChiCongTy, cc.DienThoai AS DienThoaiCongTy, cd.TenChucDanh AS ChucDanh,
+    cdcv.TenChucDanh AS ChucDanhCongViec, cdcv.MaChucDanh AS MaChucDanhCongViec, bn.Bac, bn.IDNgach, bn.HeSo,
+    ng.MaNgach, ng.SoBac
   FROM HopDongLD hd
   LEFT JOIN LoaiHopDong lhd ON lhd.IDLoaiHopDong = hd.IDLoaiHD
   LEFT JOIN HoSoNhanVien_UngVien nv ON nv.IDNhanVien = hd.IDNhanVien
@@ -780,25 +779,27 @@ BEGIN
   LEFT JOIN ChucDanh cd ON cd.IDChucDanh = hd.IDChucDanhNghiepVu
   LEFT JOIN ChucDanhCongViec cdcv ON cdcv.IDChucDanhCongViec = hd.IDChucDanhCongViec
   LEFT JOIN BacNgach bn ON bn.IDBacNgach = hd.IDBacNgach
-  LEFT JOIN Ngach ng ON ng.IDNgach = bn.IDNgach
+  LEFT JOIN Ngach ng ON ng.IDNgach = bn.IDNgach //
+
+-- Contracts: LoaiHD, NguoiLaoDong (employee), NguoiDaiDien (representative, IDNguoiDaiDien), ToChuc (unit),
+-- ChucDanh (IDChucDanhNghiepVu), ChucDanhCongViec, Bac and MaNgach (IDBacNgach) are names from the joined rows.
+CREATE PROCEDURE `GetAllHopDong`()
+BEGIN
+  SELECT hd.IDHopDongLD, hd.SoHD, hd.NgayKyHD, hd.LoaiHD, hd.TuNgay, hd.DenNgay,
+    hd.NguoiDaiDien, hd.ToChuc, hd.DiaDiemLamViec, hd.TrinhDoChuyenMon,
+    hd.ChucDanh, hd.PhuCapCV, hd.MucHuong, hd.MucLuongToiThieu, hd.Bac, hd.MaNgach, hd.TepDinhKem,
+    hd.NguoiLaoDong, hd.GhiChu, hd.ChucDanhCongViec
+  FROM HopDongLD_ChiTiet hd
   ORDER BY hd.IDHopDongLD;
 END //
 
 CREATE PROCEDURE `GetHopDongByIDNhanVien`(IN p_IDNhanVien INT)
 BEGIN
-  SELECT hd.IDHopDongLD, hd.SoHD, hd.NgayKyHD, lhd.LoaiHopDong AS LoaiHD, hd.TuNgay, hd.DenNgay,
-    dd.TenNV AS NguoiDaiDien, cc.TenDonVi AS ToChuc, hd.DiaDiemLamViec, hd.TrinhDoChuyenMon,
-    cd.TenChucDanh AS ChucDanh, hd.PhuCapCV, hd.MucHuong, hd.MucLuongToiThieu, bn.Bac, ng.MaNgach, hd.TepDinhKem,
-    nv.TenNV AS NguoiLaoDong, hd.GhiChu, nv.AnhCaNhan, cdcv.TenChucDanh AS ChucDanhCongViec
-  FROM HopDongLD hd
-  LEFT JOIN LoaiHopDong lhd ON lhd.IDLoaiHopDong = hd.IDLoaiHD
-  LEFT JOIN HoSoNhanVien_UngVien nv ON nv.IDNhanVien = hd.IDNhanVien
-  LEFT JOIN HoSoNhanVien_UngVien dd ON dd.IDNhanVien = hd.IDNguoiDaiDien
-  LEFT JOIN CoCauToChuc cc ON cc.IDCoCauToChuc = hd.IDCoCauToChuc
-  LEFT JOIN ChucDanh cd ON cd.IDChucDanh = hd.IDChucDanhNghiepVu
-  LEFT JOIN ChucDanhCongViec cdcv ON cdcv.IDChucDanhCongViec = hd.IDChucDanhCongViec
-  LEFT JOIN BacNgach bn ON bn.IDBacNgach = hd.IDBacNgach
-  LEFT JOIN Ngach ng ON ng.IDNgach = bn.IDNgach
+  SELECT hd.IDHopDongLD, hd.SoHD, hd.NgayKyHD, hd.LoaiHD, hd.TuNgay, hd.DenNgay,
+    hd.NguoiDaiDien, hd.ToChuc, hd.DiaDiemLamViec, hd.TrinhDoChuyenMon,
+    hd.ChucDanh, hd.PhuCapCV, hd.MucHuong, hd.MucLuongToiThieu, hd.Bac, hd.MaNgach, hd.TepDinhKem,
+    hd.NguoiLaoDong, hd.GhiChu, hd.AnhCaNhan, hd.ChucDanhCongViec
+  FROM HopDongLD_ChiTiet hd
   WHERE hd.IDNhanVien = p_IDNhanVien
   ORDER BY hd.TuNgay, hd.IDHopDongLD;
 END //
@@ -807,45 +808,29 @@ END //
 -- is the representative's current title, SoBac and HeSo come from the pay grade.
 CREATE PROCEDURE `GetHopDongByID`(IN p_IDHopDongLD INT)
 BEGIN
-  SELECT hd.IDHopDongLD, hd.SoHD, hd.NgayKyHD, lhd.LoaiHopDong AS LoaiHD, hd.TuNgay, hd.DenNgay,
-    dd.TenNV AS NguoiDaiDien, cc.TenDonVi AS ToChuc, hd.DiaDiemLamViec, hd.TrinhDoChuyenMon,
-    cd.TenChucDanh AS ChucDanh, hd.PhuCapCV, hd.MucHuong, hd.MucLuongToiThieu, bn.Bac, ng.MaNgach, hd.TepDinhKem,
-    hd.IDLoaiHD, hd.IDNhanVien, hd.IDNguoiDaiDien, nv.TenNV AS NguoiLaoDong, hd.IDCoCauToChuc, hd.IDChucDanhNghiepVu,
-    hd.GhiChu, hd.IDBacNgach, bn.IDNgach, nv.AnhCaNhan AS AnhNhanVien, cc.DiaChi AS DiaChiCongTy,
-    cc.DienThoai AS DienThoaiCongTy, cdcv.TenChucDanh AS ChucDanhCongViec, hd.IDChucDanhCongViec,
+  SELECT hd.IDHopDongLD, hd.SoHD, hd.NgayKyHD, hd.LoaiHD, hd.TuNgay, hd.DenNgay,
+    hd.NguoiDaiDien, hd.ToChuc, hd.DiaDiemLamViec, hd.TrinhDoChuyenMon,
+    hd.ChucDanh, hd.PhuCapCV, hd.MucHuong, hd.MucLuongToiThieu, hd.Bac, hd.MaNgach, hd.TepDinhKem,
+    hd.IDLoaiHD, hd.IDNhanVien, hd.IDNguoiDaiDien, hd.NguoiLaoDong, hd.IDCoCauToChuc, hd.IDChucDanhNghiepVu,
+    hd.GhiChu, hd.IDBacNgach, hd.IDNgach, hd.AnhCaNhan AS AnhNhanVien, hd.DiaChiCongTy,
+    hd.DienThoaiCongTy, hd.ChucDanhCongViec, hd.IDChucDanhCongViec,
     (SELECT cd2.TenChucDanh FROM QuaTrinhLamViec q LEFT JOIN ChucDanh cd2 ON cd2.IDChucDanh = q.IDChucDanh
       WHERE q.IDNhanVien = hd.IDNguoiDaiDien ORDER BY q.ThoiGianBatdau DESC, q.IDQuaTrinhLamViec DESC LIMIT 1)
       AS ChucDanhNguoiDaiDien,
-    cdcv.MaChucDanh AS MaChucDanhCongViec, ng.SoBac, bn.HeSo
-  FROM HopDongLD hd
-  LEFT JOIN LoaiHopDong lhd ON lhd.IDLoaiHopDong = hd.IDLoaiHD
-  LEFT JOIN HoSoNhanVien_UngVien nv ON nv.IDNhanVien = hd.IDNhanVien
-  LEFT JOIN HoSoNhanVien_UngVien dd ON dd.IDNhanVien = hd.IDNguoiDaiDien
-  LEFT JOIN CoCauToChuc cc ON cc.IDCoCauToChuc = hd.IDCoCauToChuc
-  LEFT JOIN ChucDanh cd ON cd.IDChucDanh = hd.IDChucDanhNghiepVu
-  LEFT JOIN ChucDanhCongViec cdcv ON cdcv.IDChucDanhCongViec = hd.IDChucDanhCongViec
-  LEFT JOIN BacNgach bn ON bn.IDBacNgach = hd.IDBacNgach
-  LEFT JOIN Ngach ng ON ng.IDNgach = bn.IDNgach
+    hd.MaChucDanhCongViec, hd.SoBac, hd.HeSo
+  FROM HopDongLD_ChiTiet hd
   WHERE hd.IDHopDongLD = p_IDHopDongLD;
 END //
 
 -- The contracts of one unit (HopDongLD.IDCoCauToChuc; its sub-units not included).
 CREATE PROCEDURE `GetHopDongByIDPhongBan`(IN p_IDPhongBan INT)
 BEGIN
-  SELECT hd.IDHopDongLD, hd.SoHD, hd.NgayKyHD, hd.IDLoaiHD, lhd.LoaiHopDong AS LoaiHD, hd.TuNgay, hd.DenNgay,
-    hd.IDNhanVien, hd.IDNguoiDaiDien, nv.TenNV AS NguoiLaoDong, dd.TenNV AS NguoiDaiDien, hd.IDCoCauToChuc,
-    cc.TenDonVi AS ToChuc, hd.DiaDiemLamViec, hd.TrinhDoChuyenMon, hd.IDChucDanhNghiepVu, cd.TenChucDanh AS ChucDanh,
-    hd.PhuCapCV, hd.MucHuong, hd.MucLuongToiThieu, hd.GhiChu, hd.IDBacNgach, bn.Bac, bn.IDNgach, ng.MaNgach,
-    hd.TepDinhKem, cdcv.TenChucDanh AS ChucDanhCongViec
-  FROM HopDongLD hd
-  LEFT JOIN LoaiHopDong lhd ON lhd.IDLoaiHopDong = hd.IDLoaiHD
-  LEFT JOIN HoSoNhanVien_UngVien nv ON nv.IDNhanVien = hd.IDNhanVien
-  LEFT JOIN HoSoNhanVien_UngVien dd ON dd.IDNhanVien = hd.IDNguoiDaiDien
-  LEFT JOIN CoCauToChuc cc ON cc.IDCoCauToChuc = hd.IDCoCauToChuc
-  LEFT JOIN ChucDanh cd ON cd.IDChucDanh = hd.IDChucDanhNghiepVu
-  LEFT JOIN ChucDanhCongViec cdcv ON cdcv.IDChucDanhCongViec = hd.IDChucDanhCongViec
-  LEFT JOIN BacNgach bn ON bn.IDBacNgach = hd.IDBacNgach
-  LEFT JOIN Ngach ng ON ng.IDNgach = bn.IDNgach
+  SELECT hd.IDHopDongLD, hd.SoHD, hd.NgayKyHD, hd.IDLoaiHD, hd.LoaiHD, hd.TuNgay, hd.DenNgay,
+    hd.IDNhanVien, hd.IDNguoiDaiDien, hd.NguoiLaoDong, hd.NguoiDaiDien, hd.IDCoCauToChuc,
+    hd.ToChuc, hd.DiaDiemLamViec, hd.TrinhDoChuyenMon, hd.IDChucDanhNghiepVu, hd.ChucDanh,
+    hd.PhuCapCV, hd.MucHuong, hd.MucLuongToiThieu, hd.GhiChu, hd.IDBacNgach, hd.Bac, hd.IDNgach, hd.MaNgach,
+    hd.TepDinhKem, hd.ChucDanhCongViec
+  FROM HopDongLD_ChiTiet hd
   WHERE hd.IDCoCauToChuc = p_IDPhongBan
   ORDER BY hd.IDHopDongLD;
 END //

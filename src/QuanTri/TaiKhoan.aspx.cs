@@ -171,9 +171,9 @@ namespace VelbeRa.QuanTri
                     break;
                 case "RebindGrid":
                     RadGrid1.Rebind();
-                    foreach (GridDataItem item in RadGrid1.SelectedItems)
+                    foreach (GridDataItem item in RadGrid1.Items)
                     {
-                        if (item.Cells[0].Text == Convert.ToString(Session["idNV"]))
+                        if (item["IDNhanVien"].Text == Convert.ToString(Session["idNV"]))
                         {
                             item.Selected = true;
                         }

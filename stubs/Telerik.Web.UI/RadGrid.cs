@@ -109,7 +109,7 @@ namespace Telerik.Web.UI
             }
         }
 
-        /// <summary>Selection is kept by the row's first cell text, so it outlives a rebind, a sort or a page change.</summary>
+        /// <summary>Selection is kept by the row's first cell text across postbacks; like the original, a rebind clears it.</summary>
         public bool Selected
         {
             get => Cells.Count > 0 && Grid.SelectedKeys.Contains(Cells[0].Text);
@@ -249,9 +249,7 @@ namespace Telerik.Web.UI
         }
 
         /// <summary>The data rows on the current page.</summary>
-        List<GridDataItem> Items { get { EnsureChildControls(); return Controls.OfType<GridDataItem>().ToList(); } }
-
-        public List<GridDataItem> SelectedItems => Items.Where(i => i.Selected).ToList();
+        public List<GridDataItem> Items { get { EnsureChildControls(); return Controls.OfType<GridDataItem>().ToList(); } }
 
         internal List<GridBoundColumn> AllColumns()
         {
@@ -291,6 +289,7 @@ namespace Telerik.Web.UI
                     : items.OrderBy(key, Comparer<object>.Default)).ToList();
             }
 
+            SelectedKeys = null;
             ViewState["Count"] = items.Count;
             if (CurrentPageIndex >= PageCount) CurrentPageIndex = PageCount - 1;
             IEnumerable<object> shown = AllowPaging ? items.Skip(CurrentPageIndex * PageSize).Take(PageSize) : items;

@@ -51,15 +51,9 @@ namespace VelbeRa.QuanTri
         }
         protected void FillCurrentEmployeeDetail(int IDNhanvien)
         {
-            var mydata = new
-            {
-                IDNhanvien = IDNhanvien,
-
-
-            };
-            Session["idNV"] = mydata.IDNhanvien;
+            Session["idNV"] = IDNhanvien;
             HoSoNhanVien_UngVien q = (from o in _entities.HoSoNhanVien_UngVien
-                                        where o.IDNhanVien == mydata.IDNhanvien
+                                        where o.IDNhanVien == IDNhanvien
                                         select o).First();
             lbMaNV.Text = q.MaNV.ToString();
             lbTenNV.Text = q.TenNV.ToString();
@@ -91,8 +85,8 @@ namespace VelbeRa.QuanTri
                 ImageEmp.Width = 120;
                 ImageEmp.Height = 160;
             }
-            lbChucDanh.Text = _entities.GetChucDanhByNhanVien(mydata.IDNhanvien).FirstOrDefault() == null ? "" : _entities.GetChucDanhByNhanVien(mydata.IDNhanvien).FirstOrDefault().TenChucDanh;
-            lbDonVi.Text = _entities.GetDonViCongTacByIDNhanVien(mydata.IDNhanvien).FirstOrDefault() == null ? "" : _entities.GetDonViCongTacByIDNhanVien(mydata.IDNhanvien).FirstOrDefault().TenDonVi;
+            lbChucDanh.Text = _entities.GetChucDanhByNhanVien(IDNhanvien).FirstOrDefault() == null ? "" : _entities.GetChucDanhByNhanVien(IDNhanvien).FirstOrDefault().TenChucDanh;
+            lbDonVi.Text = _entities.GetDonViCongTacByIDNhanVien(IDNhanvien).FirstOrDefault() == null ? "" : _entities.GetDonViCongTacByIDNhanVien(IDNhanvien).FirstOrDefault().TenDonVi;
             if (q.SoDiDong != null)
                 lbDTDĐ.Text = q.SoDiDong.ToString();
             else
@@ -103,19 +97,19 @@ namespace VelbeRa.QuanTri
             lbSoTK.Text = q.SoTK;
 
             IEnumerable<GetNhanThanByIDNhanVien_Result> q2;
-            q2 = _entities.GetNhanThanByIDNhanVien(mydata.IDNhanvien).Select(x => x);
+            q2 = _entities.GetNhanThanByIDNhanVien(IDNhanvien).Select(x => x);
             RadGridNhanThan.DataSource = q2;
             RadGridNhanThan.DataBind();
             IEnumerable<GetHopDongByIDNhanVien_Result> q3;
-            q3 = _entities.GetHopDongByIDNhanVien(mydata.IDNhanvien).Select(x => x);
+            q3 = _entities.GetHopDongByIDNhanVien(IDNhanvien).Select(x => x);
             GridHD.DataSource = q3;
             GridHD.DataBind();
             IEnumerable<GetDaoTaoByIDNhanVien_Result> q4;
-            q4 = _entities.GetDaoTaoByIDNhanVien(mydata.IDNhanvien).Select(x => x);
+            q4 = _entities.GetDaoTaoByIDNhanVien(IDNhanvien).Select(x => x);
             GridDT.DataSource = q4;
             GridDT.DataBind();
             IEnumerable<GetQuaTrinhLamViecByIDNhanVien_Result> q5;
-            q5 = _entities.GetQuaTrinhLamViecByIDNhanVien(mydata.IDNhanvien).Select(x => x);
+            q5 = _entities.GetQuaTrinhLamViecByIDNhanVien(IDNhanvien).Select(x => x);
             GridQTCT.DataSource = q5;
             GridQTCT.DataBind();
         }
